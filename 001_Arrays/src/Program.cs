@@ -15,9 +15,8 @@ namespace Arrays
 
             Console.WriteLine("Numbers from 0 to 9 (foreach):");
 
-            int n;
             foreach (int pos in array1d)
-                Console.Write("{0} ", (n = pos));
+                Console.Write("{0} ", pos);
             #endregion
 
             #region Two-dimensional Array
